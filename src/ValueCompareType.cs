@@ -1,5 +1,3 @@
-using System;
-
 namespace Nettention.Proud
 {
 	/** @~English @brief Expression Comparison type */

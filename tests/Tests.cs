@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Nettention.Proud;
 using Xunit;
 
 namespace Nettention.Proud.Tests
