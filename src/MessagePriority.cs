@@ -23,7 +23,7 @@ namespace Nettention.Proud
 		// ------------------------------- <-- threshold that is no delayed by congestion control
 		
 		/** @~English 
-		Priority level High of 2. This messages are sent within 16ms even in t	he most congested state. */
+		Priority level High of 2. This messages are sent within 16ms even in the most congested state. */
 		MessagePriority_High,
 
 		/** @~English 
