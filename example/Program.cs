@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using Nettention.Proud;
 
 namespace Example
@@ -11,15 +10,12 @@ namespace Example
 	class ChatStub : RmiStub { }
 
 	/// <summary>
-	/// The host's part: keeps what it is given and prints each call. Sending and receiving are the caller's.
+	/// The host's part: prints each call. Sending and receiving are the caller's.
 	/// </summary>
 	class PrintingHost : IRmiHost
 	{
-		public List<RmiProxy> Proxies = new List<RmiProxy>();
-		public List<RmiStub> Stubs = new List<RmiStub>();
-
-		public void AttachProxy(RmiProxy proxy) { Proxies.Add(proxy); Console.WriteLine("AttachProxy: " + proxy.GetType().Name); }
-		public void AttachStub(RmiStub stub) { Stubs.Add(stub); Console.WriteLine("AttachStub: " + stub.GetType().Name); }
+		public void AttachProxy(RmiProxy proxy) { Console.WriteLine("AttachProxy: " + proxy.GetType().Name); }
+		public void AttachStub(RmiStub stub) { Console.WriteLine("AttachStub: " + stub.GetType().Name); }
 		public void ShowNotImplementedRmiWarning(string RMIName) { Console.WriteLine("ShowNotImplementedRmiWarning: " + RMIName); }
 		public void PostCheckReadMessage(Message msg, string RMIName) { Console.WriteLine("PostCheckReadMessage: " + RMIName); }
 		public bool IsSimplePacketMode() { return false; }
