@@ -14,7 +14,7 @@ namespace Nettention.Proud
 		GrowPolicy_LowMemory,
 	}
 
-	// This enum variable for associating enum of C++ for refererncing .net
+	// This enum variable for associating enum of C++ for referencing .net
 	public enum eGrowPolicy
 	{
 		/// <summary>
